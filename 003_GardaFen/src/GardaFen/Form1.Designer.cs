@@ -14,6 +14,7 @@ namespace GardaFen
         private System.Windows.Forms.Button btnPoto;
         private System.Windows.Forms.Button btnStopV;
         private System.Windows.Forms.Button btnStartV;
+        private System.Windows.Forms.Button btnRecordVehicle;
         private System.Windows.Forms.Button btnStopPlay;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Panel panel3;
@@ -155,6 +156,7 @@ namespace GardaFen
             this.btnPoto = new System.Windows.Forms.Button();
             this.btnStopV = new System.Windows.Forms.Button();
             this.btnStartV = new System.Windows.Forms.Button();
+            this.btnRecordVehicle = new System.Windows.Forms.Button();
             this.btnStopPlay = new System.Windows.Forms.Button();
             this.btnPlay = new System.Windows.Forms.Button();
             this.panel2 = new System.Windows.Forms.Panel();
@@ -790,6 +792,16 @@ namespace GardaFen
             this.btnStartV.UseVisualStyleBackColor = true;
             this.btnStartV.Click += new System.EventHandler(this.btnStartV_Click);
             // 
+            // btnRecordVehicle
+            // 
+            this.btnRecordVehicle.Location = new System.Drawing.Point(25, 126);
+            this.btnRecordVehicle.Name = "btnRecordVehicle";
+            this.btnRecordVehicle.Size = new System.Drawing.Size(192, 25);
+            this.btnRecordVehicle.TabIndex = 32;
+            this.btnRecordVehicle.Text = "RecordVehicle";
+            this.btnRecordVehicle.UseVisualStyleBackColor = true;
+            this.btnRecordVehicle.Click += new System.EventHandler(this.btnRecordVehicle_Click);
+            // 
             // btnStopPlay
             // 
             this.btnStopPlay.Location = new System.Drawing.Point(142, 92);
@@ -1421,6 +1433,7 @@ namespace GardaFen
             this.groupBox5.Controls.Add(this.btnStopV);
             this.groupBox5.Controls.Add(this.cmbShowStyle);
             this.groupBox5.Controls.Add(this.btnStartV);
+            this.groupBox5.Controls.Add(this.btnRecordVehicle);
             this.groupBox5.Controls.Add(this.label8);
             this.groupBox5.Controls.Add(this.btnStopPlay);
             this.groupBox5.Controls.Add(this.btnPlay);
@@ -1696,6 +1709,7 @@ namespace GardaFen
             this.txtPort.Name = "txtPort";
             this.txtPort.Size = new System.Drawing.Size(100, 20);
             this.txtPort.TabIndex = 21;
+            this.txtPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPort_KeyPress);
             this.txtPort.Text = "10000";
             // 
             // label2

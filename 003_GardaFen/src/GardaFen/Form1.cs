@@ -17,7 +17,7 @@ namespace GardaFen
         /// for any value not listed. The members are not in numeric order (3003 comes after 3015),
         /// and only their values matter.
         /// </summary>
-        private enum _RETURN_CODE
+        internal enum _RETURN_CODE
         {
             SUCCESS = 0,
             录像状态为开始状态 = 1,

@@ -1,4 +1,4 @@
-using APIHelper;
+using static BralaLio.APIHelper;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace BralaLio.API
     /// </summary>
     public class APILanroVelTracking : APITracing
     {
-        private const string ValneFenServiceUrl = "http://gps4.valnefen.com.vn/WebServices/ValneFen.asmx";
+        private static string ValneFenServiceUrl { get { return Configuration.ValneFenServiceUrl; } }
         private const int ValneFenCompanyId = 0;
         private const string ValneFenAccessCode = "YOUR_ACCESS_CODE";
 

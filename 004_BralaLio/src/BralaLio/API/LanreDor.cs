@@ -1,4 +1,4 @@
-using APIHelper;
+using static BralaLio.APIHelper;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -137,7 +137,7 @@ namespace BralaLio.API
         {
             using (var client = new HttpClient())
             {
-                client.BaseAddress = new Uri("http://tracking-portal.example/");
+                client.BaseAddress = new Uri(Configuration.TrackingPortalUrl);
                 client.DefaultRequestHeaders.Accept.Clear();
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 // The time range is sent as "yyyy-MM-dd HH:mm:ss" without URL encoding. The space
@@ -158,7 +158,7 @@ namespace BralaLio.API
         {
             using (var client = new HttpClient())
             {
-                client.BaseAddress = new Uri("http://tracking-portal.example/");
+                client.BaseAddress = new Uri(Configuration.TrackingPortalUrl);
                 client.DefaultRequestHeaders.Accept.Clear();
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 // The device list is scoped to the configured user name.
@@ -200,7 +200,7 @@ namespace BralaLio.API
         {
             using (var client = new HttpClient())
             {
-                client.BaseAddress = new Uri("http://tracking-portal.example/");
+                client.BaseAddress = new Uri(Configuration.TrackingPortalUrl);
                 client.DefaultRequestHeaders.Accept.Clear();
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 var url = string.Format("equipment/api/GetTrackingRealTime?deviceId={0}", deviceId);
@@ -236,7 +236,7 @@ namespace BralaLio.API
         {
             using (var client = new HttpClient())
             {
-                client.BaseAddress = new Uri("http://tracking-portal.example/");
+                client.BaseAddress = new Uri(Configuration.TrackingPortalUrl);
                 client.DefaultRequestHeaders.Accept.Clear();
                 // The 5-second timeout applies to every request in the batch. One device timing
                 // out makes WhenAll throw, and the whole batch fails.
