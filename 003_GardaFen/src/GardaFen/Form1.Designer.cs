@@ -794,11 +794,11 @@ namespace GardaFen
             // 
             // btnRecordVehicle
             // 
-            this.btnRecordVehicle.Location = new System.Drawing.Point(25, 126);
+            this.btnRecordVehicle.Location = new System.Drawing.Point(101, 160);
             this.btnRecordVehicle.Name = "btnRecordVehicle";
-            this.btnRecordVehicle.Size = new System.Drawing.Size(192, 25);
+            this.btnRecordVehicle.Size = new System.Drawing.Size(41, 25);
             this.btnRecordVehicle.TabIndex = 32;
-            this.btnRecordVehicle.Text = "RecordVehicle";
+            this.btnRecordVehicle.Text = "Veh";
             this.btnRecordVehicle.UseVisualStyleBackColor = true;
             this.btnRecordVehicle.Click += new System.EventHandler(this.btnRecordVehicle_Click);
             // 
