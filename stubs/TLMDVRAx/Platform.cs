@@ -74,7 +74,7 @@ namespace TLMDVRAx
 
         static Platform()
         {
-            string path = Path.Combine(Path.GetDirectoryName(typeof(Platform).Assembly.Location), "dvrplatform.txt");
+            string path = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Platform).Assembly.CodeBase).LocalPath), "dvrplatform.txt");
             foreach (string raw in File.ReadAllLines(path))
             {
                 string line = raw.Trim();

@@ -265,8 +265,6 @@ namespace TLMDVRAx
             return ReturnCode.Success;
         }
 
-        public bool Muted { get { return muted; } }
-
         public int StartVOIP(string szDeviceID)
         {
             int code = Platform.Check(szDeviceID);
@@ -283,11 +281,6 @@ namespace TLMDVRAx
                 code = ReturnCode.BadArgument;
             Invalidate();
             return code;
-        }
-
-        public bool Talking(string szDeviceID)
-        {
-            return intercoms.Contains(szDeviceID);
         }
 
         // ---- client record and snapshot ------------------------------------------------------
@@ -786,6 +779,12 @@ namespace TLMDVRAx
             }
             using (var pen = new Pen(active ? ToColor(edgeColor) : Color.DimGray, active ? 3 : 1))
                 g.DrawRectangle(pen, cell.Left + 1, cell.Top + 1, cell.Width - 3, cell.Height - 3);
+            using (var font = new Font(FontFamily.GenericSansSerif, 8f))
+                g.DrawString(string.Join("\n", Lines(w)), font, Brushes.White, new RectangleF(cell.Left + 6, cell.Top + 6, cell.Width - 12, cell.Height - 12));
+        }
+
+        private List<string> Lines(VideoWindow w)
+        {
             var lines = new List<string> { texts[w.Status] };
             if (w.Mode != "")
                 lines.Add(w.Title);
@@ -799,8 +798,13 @@ namespace TLMDVRAx
                 lines.Add(texts[11] + " " + w.Recorder.Frames);
             if (w.DeviceId != null && intercoms.Contains(w.DeviceId))
                 lines.Add(texts[13]);
-            using (var font = new Font(FontFamily.GenericSansSerif, 8f))
-                g.DrawString(string.Join("\n", lines), font, Brushes.White, new RectangleF(cell.Left + 6, cell.Top + 6, cell.Width - 12, cell.Height - 12));
+            return lines;
+        }
+
+        /// <summary>What a window shows, one painted line after another, split by '|'.</summary>
+        public string WindowText(int index)
+        {
+            return index >= 0 && index < windows.Count ? string.Join("|", Lines(windows[index])) : null;
         }
 
         protected override void Dispose(bool disposing)

@@ -21,6 +21,8 @@ namespace GardaFen.Tests
         [Fact]
         public void MulticasterRaisesWrapperEventsWithArgumentsInPlace()
         {
+            Ui.Run(() =>
+            {
             using (var ax = new AxTLMDVRAx())
             {
                 var multicaster = new AxTLMDVRAxEventMulticaster(ax);
@@ -42,6 +44,38 @@ namespace GardaFen.Tests
                 Assert.Equal(new object[] { "D1002", (short)3, 1700000000, "snap.jpg" }, new object[] { snap.szDeviceID, snap.nChn, snap.nTimestamp, snap.szPicSaveName });
                 Assert.True(left);
             }
+            });
+        }
+    
+
+        [Fact]
+        public void EventProviderAdvisesAndUnadvisesOnTheControlsConnectionPoint()
+        {
+            Ui.Run(() =>
+            {
+                using (var control = new TLMDVRAx.TLMDVRAxCtrl())
+                {
+                    var provider = new _DTLMDVRAxEvents_EventProvider(control);
+                    var got = new System.Collections.Generic.List<string>();
+                    FennoTro._DTLMDVRAxEvents_DeviceGPSInfoEventHandler gps = s => got.Add("GPS " + s);
+                    provider.add_DeviceGPSInfo(gps);
+                    provider.add_DeviceAlarmMsg(s => got.Add("Alarm " + s));
+                    Assert.True(control.LoginServer(TLMDVRAx.Platform.Address, TLMDVRAx.Platform.Port, "test", "test"));
+                    control.SetDeviceGPSInfoNotify(1);
+                    control.SetDeviceAlarmInfoNotify(1);
+
+                    control.SendNotifications();
+                    Assert.Contains("GPS DEVICEID:D1001 LON:105.8342 LAT:21.0278 SPEED:42 DIRECTION:90", got);
+                    Assert.Contains("Alarm DEVICEID:D1002 TYPE:DOOROPEN VALUE:1", got);
+
+                    got.Clear();
+                    provider.remove_DeviceGPSInfo(gps);
+                    control.SendNotifications();
+                    Assert.NotEmpty(got);
+                    Assert.All(got, s => Assert.StartsWith("Alarm ", s));
+                    control.Logout();
+                }
+            });
         }
     }
 }

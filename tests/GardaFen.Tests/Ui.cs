@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GardaFen.Tests
+{
+    /// <summary>
+    /// Runs test code on one Windows Forms thread with a message loop, and answers every message
+    /// box that code opens, keeping its text in Messages.
+    /// </summary>
+    public static class Ui
+    {
+        private static Form marshal;
+        public static readonly List<string> Messages = new List<string>();
+
+        private static Form Marshal
+        {
+            get
+            {
+                lock (Messages)
+                {
+                    if (marshal == null)
+                        Start();
+                    return marshal;
+                }
+            }
+        }
+
+        private static void Start()
+        {
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                marshal = new Form { ShowInTaskbar = false };
+                IntPtr handle = marshal.Handle;
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerMessageBoxes();
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+        }
+
+        public static void Run(Action action)
+        {
+            Run<object>(() => { action(); return null; });
+        }
+
+        public static T Run<T>(Func<T> func)
+        {
+            Exception error = null;
+            T result = default(T);
+            IAsyncResult call = Marshal.BeginInvoke((MethodInvoker)(() =>
+            {
+                try { result = func(); }
+                catch (Exception e) { error = e; }
+            }));
+            if (!call.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)))
+                throw new TimeoutException("The UI thread did not answer.");
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+            return result;
+        }
+
+        /// <summary>Lets the message loop run until the condition holds, or fails after 10 s.</summary>
+        public static void WaitUntil(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!Run(condition))
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>The message boxes opened by the action, answered at once.</summary>
+        public static List<string> MessagesOf(Action action)
+        {
+            Run(() => Messages.Clear());
+            Run(action);
+            return Run(() => Messages.ToList());
+        }
+
+        private static void AnswerMessageBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+            {
+                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                box.DialogResult = DialogResult.OK;
+                box.Close();
+            }
+        }
+
+        public static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        /// <summary>Calls a form's event handler as a click would.</summary>
+        public static void Click(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+    }
+}
