@@ -19,6 +19,8 @@ namespace GardaFen.Tests
         {
             Registry.ClassesRoot.DeleteSubKeyTree(ClsidKey, false);
             Form = Ui.Run(() => { var f = new Form1(); f.Show(); return f; });
+            // The tests step the control's clock themselves.
+            Ui.Run(() => ((Timer)Ui.Field(Control, "clock")).Stop());
         }
 
         public AxTLMDVRAx Ax { get { return (AxTLMDVRAx)Ui.Field(Form, "axTLAxDvr1"); } }

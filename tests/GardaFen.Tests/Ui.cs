@@ -20,6 +20,9 @@ namespace GardaFen.Tests
         private static Form marshal;
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>Handles the next modal window other than a message box; it must close it.</summary>
+        public static Action<Form> OnDialog;
+
         private static Form Marshal
         {
             get
@@ -100,6 +103,28 @@ namespace GardaFen.Tests
                 box.DialogResult = DialogResult.OK;
                 box.Close();
             }
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f.GetType().Name != "MessageBoxForm");
+            Action<Form> handler = OnDialog;
+            if (dialog != null && handler != null)
+            {
+                OnDialog = null;
+                handler(dialog);
+            }
+        }
+
+        /// <summary>Answers an open-file dialog with a path, as typing it and pressing Open would.</summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            var controls = new List<Control>();
+            var pending = new Stack<Control>(new[] { dialog });
+            while (pending.Count > 0)
+            {
+                Control c = pending.Pop();
+                controls.Add(c);
+                foreach (Control child in c.Controls) pending.Push(child);
+            }
+            controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
         }
 
         public static object Field(object owner, string name)

@@ -1197,7 +1197,7 @@ namespace GardaFen
                 {
                     try
                     {
-                        lRes = this.axTLAxDvr1.StartRemoteFileDownload(szDeviceID, listView1.SelectedItems[0].SubItems[1].Text, int.Parse(listView1.SelectedItems[0].SubItems[2].Text), int.Parse(listView1.SelectedItems[0].SubItems[3].Text), filename);
+                        lRes = this.axTLAxDvr1.StartRemoteFileDownload(szDeviceID, listView1.SelectedItems[0].SubItems[1].Text, int.Parse(listView1.SelectedItems[0].SubItems[2].Text), int.Parse(listView1.SelectedItems[0].SubItems[3].Text.Replace("(KB)", "")), filename);
                     }
                     catch (Exception exp)
                     {
