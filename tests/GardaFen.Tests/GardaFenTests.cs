@@ -17,7 +17,6 @@ namespace GardaFen.Tests
 
         public MainWindow()
         {
-            Registry.ClassesRoot.DeleteSubKeyTree(ClsidKey, false);
             Form = Ui.Run(() => { var f = new Form1(); f.Show(); return f; });
             // The tests step the control's clock themselves.
             Ui.Run(() => ((Timer)Ui.Field(Control, "clock")).Stop());

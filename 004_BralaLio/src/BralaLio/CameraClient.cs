@@ -85,7 +85,7 @@ namespace BralaLio
                     }
                 }
                 //Stop Player
-                axTLAxDvr1.StopVideo();
+                axTLAxDvr1.StopPlayFile();
             }
         }
 
@@ -506,7 +506,7 @@ namespace BralaLio
             axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0); //Focus vào image chanel 1
             for (short i = 0; i < Tot; i++)
             {
-                axTLAxDvr1.PlayFilePause(0);
+                axTLAxDvr1.PlayFilePause(1);
                 axTLAxDvr1.CurrentActiveWnd++;
             }
         }
@@ -517,8 +517,8 @@ namespace BralaLio
             axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0); //Focus vào image chanel 1
             for (short i = 0; i < Tot; i++)
             {
-                // Same call as PlayFilePause with 1 instead of 0, applied to all four windows.
-                axTLAxDvr1.PlayFilePause(1);
+                // Same call as PlayFilePause with 0 instead of 1, applied to all four windows.
+                axTLAxDvr1.PlayFilePause(0);
                 axTLAxDvr1.CurrentActiveWnd++;
             }
         }
