@@ -69,7 +69,7 @@ namespace GardaFen.Tests
                 try { result = func(); }
                 catch (Exception e) { error = e; }
             }));
-            if (!call.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)))
+            if (!call.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
                 throw new TimeoutException("The UI thread did not answer.");
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
