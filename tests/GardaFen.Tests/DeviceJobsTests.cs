@@ -162,6 +162,7 @@ namespace GardaFen.Tests
             Tick(20);
             Assert.Equal(100, Ui.Run(() => bar.Value));
             Assert.Equal(240 * 1024, new FileInfo(saved).Length);
+            File.Delete(saved);
         }
 
         [Fact]

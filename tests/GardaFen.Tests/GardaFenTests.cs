@@ -221,6 +221,9 @@ namespace GardaFen.Tests
             Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnRecordVehicle_Click")));
             Assert.Equal(3, Directory.GetFiles(Path.Combine(record, "D1001"), "ch?_*.avi").Length);
             Ui.Run(() => { for (short w = 0; w < 3; w++) { main.Ax.CurrentActiveWnd = w; main.Ax.StopRecord(); } });
+            // Application.StartupPath is the test host's folder: leave nothing behind there.
+            Directory.Delete(record, true);
+            Directory.Delete(Path.Combine(Application.StartupPath, "Snap"), true);
         }
 
         [Fact]
