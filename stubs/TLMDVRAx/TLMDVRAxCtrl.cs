@@ -296,7 +296,7 @@ namespace TLMDVRAx
                 return ReturnCode.RecordStarted;
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(szFileName)));
             w.Recorder = new AviWriter(szFileName, 320, 240, 1000 / (5 * TickMilliseconds));
-            Capture(w);
+            CaptureFrame(w);
             Invalidate();
             return ReturnCode.Success;
         }
@@ -328,7 +328,7 @@ namespace TLMDVRAx
             return ReturnCode.Success;
         }
 
-        private void Capture(VideoWindow w)
+        private void CaptureFrame(VideoWindow w)
         {
             using (Bitmap frame = Render(w, 320, 240))
                 w.Recorder.AddFrame(frame);
@@ -668,7 +668,7 @@ namespace TLMDVRAx
                 w.Played = Math.Min(w.Frames, w.Played + w.Rate * w.Speed * TickMilliseconds / 1000.0);
             if (ticks % 5 == 0)
                 foreach (VideoWindow w in windows.Where(x => x.Recorder != null))
-                    Capture(w);
+                    CaptureFrame(w);
             foreach (Transfer t in downloads.Values.ToArray())
             {
                 int part = t.Step(t.Total / 20);

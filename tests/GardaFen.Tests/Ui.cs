@@ -52,7 +52,8 @@ namespace GardaFen.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            ready.WaitOne();
+            if (!ready.WaitOne(TimeSpan.FromSeconds(30)))
+                throw new InvalidOperationException("The Windows Forms thread did not start; is there an X display?");
         }
 
         public static void Run(Action action)
