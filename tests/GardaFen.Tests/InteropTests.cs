@@ -23,30 +23,29 @@ namespace GardaFen.Tests
         {
             Ui.Run(() =>
             {
-            using (var ax = new AxTLMDVRAx())
-            {
-                var multicaster = new AxTLMDVRAxEventMulticaster(ax);
-                object sender = null;
-                _DTLMDVRAxEvents_DownloadProgressEvent download = null;
-                _DTLMDVRAxEvents_RemoteSnapMsgEvent snap = null;
-                bool left = false;
-                ax.DownloadProgress += (s, e) => { sender = s; download = e; };
-                ax.RemoteSnapMsg += (s, e) => snap = e;
-                ax.MouseLeaveEvent += (s, e) => left = true;
+                using (var ax = new AxTLMDVRAx())
+                {
+                    var multicaster = new AxTLMDVRAxEventMulticaster(ax);
+                    object sender = null;
+                    _DTLMDVRAxEvents_DownloadProgressEvent download = null;
+                    _DTLMDVRAxEvents_RemoteSnapMsgEvent snap = null;
+                    bool left = false;
+                    ax.DownloadProgress += (s, e) => { sender = s; download = e; };
+                    ax.RemoteSnapMsg += (s, e) => snap = e;
+                    ax.MouseLeaveEvent += (s, e) => left = true;
 
-                _DTLMDVRAxEvents sink = multicaster;
-                sink.DownloadProgress("D1001", "a.avi", 0, 50, 200);
-                sink.RemoteSnapMsg("D1002", 3, 1700000000, "snap.jpg");
-                sink.MouseLeave();
+                    _DTLMDVRAxEvents sink = multicaster;
+                    sink.DownloadProgress("D1001", "a.avi", 0, 50, 200);
+                    sink.RemoteSnapMsg("D1002", 3, 1700000000, "snap.jpg");
+                    sink.MouseLeave();
 
-                Assert.Same(ax, sender);
-                Assert.Equal(new object[] { "D1001", "a.avi", 0, 50, 200 }, new object[] { download.szDeviceID, download.szSaveFileName, download.nErrCode, download.nCurPos, download.nTotalSize });
-                Assert.Equal(new object[] { "D1002", (short)3, 1700000000, "snap.jpg" }, new object[] { snap.szDeviceID, snap.nChn, snap.nTimestamp, snap.szPicSaveName });
-                Assert.True(left);
-            }
+                    Assert.Same(ax, sender);
+                    Assert.Equal(new object[] { "D1001", "a.avi", 0, 50, 200 }, new object[] { download.szDeviceID, download.szSaveFileName, download.nErrCode, download.nCurPos, download.nTotalSize });
+                    Assert.Equal(new object[] { "D1002", (short)3, 1700000000, "snap.jpg" }, new object[] { snap.szDeviceID, snap.nChn, snap.nTimestamp, snap.szPicSaveName });
+                    Assert.True(left);
+                }
             });
         }
-    
 
         [Fact]
         public void EventProviderAdvisesAndUnadvisesOnTheControlsConnectionPoint()
