@@ -54,6 +54,12 @@ namespace GardaFen.Tests
             thread.Start();
             if (!ready.WaitOne(TimeSpan.FromSeconds(30)))
                 throw new InvalidOperationException("The Windows Forms thread did not start; is there an X display?");
+            // The test domain is unloaded after the run: end the message loop first.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+            {
+                marshal.BeginInvoke((MethodInvoker)Application.ExitThread);
+                thread.Join(TimeSpan.FromSeconds(10));
+            };
         }
 
         public static void Run(Action action)
