@@ -352,7 +352,7 @@ namespace TLMDVRAx
             byte[] firmware = File.ReadAllBytes(szFileName);
             if (firmware.Length == 0)
                 return ReturnCode.BadArgument;
-            updates.Add(new Transfer { DeviceId = szDeviceID, Data = firmware, Total = firmware.Length });
+            updates.Add(new Transfer { DeviceId = szDeviceID, Data = firmware });
             return ReturnCode.Success;
         }
 
@@ -465,7 +465,7 @@ namespace TLMDVRAx
             byte[] data = new byte[file.SizeKB * 1024];
             for (int i = 0; i < data.Length; i++)
                 data[i] = i < head.Length ? head[i] : (byte)(i * 31 + file.Offset);
-            downloads[szDeviceID] = new Transfer { DeviceId = szDeviceID, Data = data, Total = data.Length, SaveName = szSaveFileName, Output = File.Create(szSaveFileName) };
+            downloads[szDeviceID] = new Transfer { DeviceId = szDeviceID, Data = data, SaveName = szSaveFileName, Output = File.Create(szSaveFileName) };
             return ReturnCode.Success;
         }
 
@@ -671,9 +671,9 @@ namespace TLMDVRAx
                     CaptureFrame(w);
             foreach (Transfer t in downloads.Values.ToArray())
             {
-                int part = t.Step(t.Total / 20);
+                t.Step(t.Total / 20);
                 Raise(s => s.DownloadProgress(t.DeviceId, t.SaveName, 0, t.Position, t.Total));
-                if (part == 0 || t.Position == t.Total)
+                if (t.Position == t.Total)
                 {
                     t.Close();
                     downloads.Remove(t.DeviceId);
@@ -681,7 +681,7 @@ namespace TLMDVRAx
             }
             foreach (Transfer t in updates.ToArray())
             {
-                t.Step(Math.Max(1, t.Total / 10));
+                t.Step(t.Total / 10);
                 short step = (short)(t.Position == t.Total ? 2 : 1);
                 Raise(s => s.UpdateProgress(t.DeviceId, step, 0, t.Position, t.Total));
                 if (t.Position == t.Total)
@@ -855,17 +855,16 @@ namespace TLMDVRAx
             public string DeviceId;
             public string SaveName;
             public byte[] Data;
-            public int Total;
+            public int Total { get { return Data.Length; } }
             public int Position;
             public FileStream Output;
 
-            public int Step(int size)
+            public void Step(int size)
             {
                 int part = Math.Min(Math.Max(1, size), Total - Position);
                 if (Output != null)
                     Output.Write(Data, Position, part);
                 Position += part;
-                return part;
             }
 
             public void Close()

@@ -187,6 +187,12 @@ namespace GardaFen.Tests
             Assert.Equal(new[] { "Please Select Only ONE Channel" }, Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteTimePlay_Click")));
         }
 
+        /// <summary>Clicks a figure's button and reads the label it fills.</summary>
+        private string Figure(string handler, string label)
+        {
+            return Ui.Run(() => { Ui.Click(main.Form, handler); return main.Get<Label>(label).Text; });
+        }
+
         [Fact]
         public void LocalPlaybackFiguresComeFromTheFileAndItsPlayState()
         {
@@ -195,37 +201,36 @@ namespace GardaFen.Tests
             Ui.Run(() => { main.Ax.CurrentActiveWnd = 0; Ui.Click(main.Form, "btnOpenFile_Click"); });
             Assert.Equal(file, Ui.Run(() => main.Get<TextBox>("txtFileName").Text));
             Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnFilePlay_Click")));
-            Func<string, string> label = name => Ui.Run(() => { Ui.Click(main.Form, name == "label6" ? "btnAllFileTime_Click" : name == "label9" ? "btnTotalFrames_Click" : name == "label10" ? "btnPlayedFrames_Click" : "btnPlayPos_Click"); return main.Get<Label>(name).Text; });
-            Assert.Equal("10 秒", label("label6"));
-            Assert.Equal("250", label("label9"));
+            Assert.Equal("10 秒", Figure("btnAllFileTime_Click", "label6"));
+            Assert.Equal("250", Figure("btnTotalFrames_Click", "label9"));
 
             Tick(10);
-            Assert.Equal("25", label("label10"));
+            Assert.Equal("25", Figure("btnPlayedFrames_Click", "label10"));
             Ui.Run(() => Ui.Click(main.Form, "btnFast_Click"));
             Tick(10);
-            Assert.Equal("75", label("label10"));
-            Assert.Equal("30%", label("label11"));
+            Assert.Equal("75", Figure("btnPlayedFrames_Click", "label10"));
+            Assert.Equal("30%", Figure("btnPlayPos_Click", "label11"));
             Ui.Run(() => { Ui.Click(main.Form, "btnSlow_Click"); Ui.Click(main.Form, "btnSlow_Click"); });
             Tick(10);
-            Assert.Equal("87", label("label10"));
+            Assert.Equal("87", Figure("btnPlayedFrames_Click", "label10"));
 
             Ui.Run(() => { main.Get<TextBox>("txtPlayPos").Text = "20"; Ui.Click(main.Form, "btnSetPlayPos_Click"); });
-            Assert.Equal("50", label("label10"));
+            Assert.Equal("50", Figure("btnPlayedFrames_Click", "label10"));
             Ui.Run(() => Ui.Click(main.Form, "btnOneByOne_Click"));
             Assert.Equal("Normal", Ui.Run(() => main.Get<Button>("btnOneByOne").Text));
             Tick(10);
-            Assert.Equal("51", label("label10"));
+            Assert.Equal("51", Figure("btnPlayedFrames_Click", "label10"));
             Ui.Run(() => Ui.Click(main.Form, "btnOneByOne_Click"));
             Assert.Equal("OneByOne", Ui.Run(() => main.Get<Button>("btnOneByOne").Text));
 
             Ui.Run(() => Ui.Click(main.Form, "btnPause_Click"));
             Assert.Equal("Normal", Ui.Run(() => main.Get<Button>("btnPause").Text));
             Tick(10);
-            Assert.Equal("250", label("label10"));
+            Assert.Equal("250", Figure("btnPlayedFrames_Click", "label10"));
             Ui.Run(() => main.Get<TextBox>("txtPlayPos").Text = " ");
             Assert.Equal(new[] { "Please fill out the set percentage" }, Ui.MessagesOf(() => Ui.Click(main.Form, "btnSetPlayPos_Click")));
             Ui.Run(() => { Ui.Click(main.Form, "btnPause_Click"); Ui.Click(main.Form, "btnStop_Click"); });
-            Assert.Equal("0", label("label9"));
+            Assert.Equal("0", Figure("btnTotalFrames_Click", "label9"));
         }
     }
 }
