@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TLMDVRAx;
 using Xunit;
@@ -181,10 +182,45 @@ namespace GardaFen.Tests
             Assert.Contains("|D1001  CH3 1 file(s)|", shown);
             Assert.Contains(" / 30000 frames", shown);
 
+            // A channel node stands for its device; in a zone east of UTC the range is the one
+            // the search uses: 14:05 to 14:10 of a file from 14:00 to 14:20.
+            main.Select("G01/D1001/CH1");
+            InZone("Asia/Ho_Chi_Minh", () =>
+            {
+                Ui.Run(() =>
+                {
+                    main.Get<DateTimePicker>("dtpBegin").Value = new DateTime(2026, 12, 2, 14, 5, 0);
+                    main.Get<DateTimePicker>("dtpEnd").Value = new DateTime(2026, 12, 2, 14, 10, 0);
+                });
+                Ui.OnDialog = dialog => { shown = ((TLMDVRAxCtrl)dialog.Controls.Cast<Control>().Single().Controls[0]).WindowText(0); dialog.Close(); };
+                Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteTimePlay_Click")));
+            });
+            Assert.Contains("|D1001  CH3 1 file(s)|", shown);
+            Assert.Contains(" / 7500 frames", shown);
+            main.Select("G01");
+            Ui.OnDialog = dialog => dialog.Close();
+            Assert.Equal(new[] { "Please select a device" }, Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteTimePlay_Click")));
+            Ui.OnDialog = null;
+
             Search("cbHAND", "cbCH3", "cbCH4");
             Assert.Equal(new[] { "Please Select Only ONE Channel" }, Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteTimePlay_Click")));
             Search("cbHAND");
             Assert.Equal(new[] { "Please Select Only ONE Channel" }, Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteTimePlay_Click")));
+        }
+
+        /// <summary>Runs the action with the process's local time zone set to another one.</summary>
+        private static void InZone(string zone, Action action)
+        {
+            string machine = Environment.GetEnvironmentVariable("TZ");
+            try { SetZone(zone); action(); }
+            finally { SetZone(machine); }
+        }
+
+        private static void SetZone(string zone)
+        {
+            Environment.SetEnvironmentVariable("TZ", zone);
+            TimeZoneInfo.ClearCachedData();
+            typeof(TimeZone).GetField("currentTimeZone", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
         /// <summary>Clicks a figure's button and reads the label it fills.</summary>
@@ -226,7 +262,7 @@ namespace GardaFen.Tests
             Ui.Run(() => Ui.Click(main.Form, "btnPause_Click"));
             Assert.Equal("Normal", Ui.Run(() => main.Get<Button>("btnPause").Text));
             Tick(10);
-            Assert.Equal("250", Figure("btnPlayedFrames_Click", "label10"));
+            Assert.Equal("51", Figure("btnPlayedFrames_Click", "label10"));
             Ui.Run(() => main.Get<TextBox>("txtPlayPos").Text = " ");
             Assert.Equal(new[] { "Please fill out the set percentage" }, Ui.MessagesOf(() => Ui.Click(main.Form, "btnSetPlayPos_Click")));
             Ui.Run(() => { Ui.Click(main.Form, "btnPause_Click"); Ui.Click(main.Form, "btnStop_Click"); });

@@ -214,16 +214,20 @@ namespace GardaFen.Tests
                 Assert.Equal(2, reader.ReadInt32());
             }
 
+            string snap = Path.Combine(Application.StartupPath, "Snap");
+            if (Directory.Exists(snap)) Directory.Delete(snap, true);
             Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnPoto_Click")));
-            byte[] jpeg = File.ReadAllBytes(Path.Combine(Application.StartupPath, "Snap", "[123456]ch120121115111920.jpg"));
-            Assert.Equal(new byte[] { 0xFF, 0xD8 }, jpeg.Take(2));
+            Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnPoto_Click")));
+            string[] jpegs = Directory.GetFiles(snap, "*ch1_*.jpg");
+            Assert.Equal(2, jpegs.Length);
+            Assert.All(jpegs, f => Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(f).Take(2)));
 
             Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnRecordVehicle_Click")));
             Assert.Equal(3, Directory.GetFiles(Path.Combine(record, "D1001"), "ch?_*.avi").Length);
             Ui.Run(() => { for (short w = 0; w < 3; w++) { main.Ax.CurrentActiveWnd = w; main.Ax.StopRecord(); } });
             // Application.StartupPath is the test host's folder: leave nothing behind there.
             Directory.Delete(record, true);
-            Directory.Delete(Path.Combine(Application.StartupPath, "Snap"), true);
+            Directory.Delete(snap, true);
         }
 
         [Fact]

@@ -494,6 +494,7 @@ namespace GardaFen
             catch (Exception exp)
             {
                 errorMsg = exp.Message;
+                MessageBox.Show(errorMsg, "Nhắc nhở");
             }
         }
 
@@ -657,7 +658,7 @@ namespace GardaFen
         {
             errorMsg = "";
             int lRealHandle = -1;
-            string strName = System.Windows.Forms.Application.StartupPath + "\\Snap\\[123456]ch120121115111920.jpg";
+            string strName = System.Windows.Forms.Application.StartupPath + string.Format("\\Snap\\[{0}]ch{1}_{2}.jpg", axTLAxDvr1.Tag, axTLAxDvr1.CurrentActiveWnd, DateTime.Now.ToString("ddMMyyyyHHmmssfff"));
             try
             {
                 lRealHandle = axTLAxDvr1.SnapPicture(strName);
@@ -1466,13 +1467,11 @@ namespace GardaFen
                 if (!bPause)
                 {
                     this.axTLAxDvr1.PlayFilePause(1);
-                    this.axTLAxDvr1.PlayFileSeekTime(120);
                     this.btnPause.Text = "Normal";
                 }
                 else
                 {
                     this.axTLAxDvr1.PlayFilePause(0);
-                    this.axTLAxDvr1.PlayFileSeekTime(120);
                     this.btnPause.Text = "Pause";
                 }
             }
@@ -1673,15 +1672,19 @@ namespace GardaFen
             {
                 MessageBox.Show("Please Select Only ONE Channel"); return;
             }
-            if (tvDeviceList.SelectedNode == null)
+            // A channel node stands for its device; a group node names no device.
+            TreeNode selTreeNode = tvDeviceList.SelectedNode;
+            if (selTreeNode != null && selTreeNode.ImageIndex == 2) selTreeNode = selTreeNode.Parent;
+            if (selTreeNode == null || selTreeNode.ImageIndex != 1)
             {
                 MessageBox.Show("Please select a device", "Nhắc nhở"); return;
             }
-            string szDevID = tvDeviceList.SelectedNode.Text;
-            // The epoch here is read as a plain local date and no time-zone shift is applied.
-            // These seconds therefore count from local midnight on 1 Jan 1970.
-            TimeSpan tsStart = (dtpBegin.Value - Convert.ToDateTime("1970-01-01 00:00:00"));
-            TimeSpan tsEnd = (dtpEnd.Value - Convert.ToDateTime("1970-01-01 00:00:00"));
+            string szDevID = selTreeNode.Text;
+            // The epoch is moved to local time as in btnSearch_Click, so these seconds count from
+            // the epoch in UTC, as the search's do.
+            DateTime dtEpoch = System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
+            TimeSpan tsStart = (dtpBegin.Value - dtEpoch);
+            TimeSpan tsEnd = (dtpEnd.Value - dtEpoch);
             // Builds whole seconds from the TimeSpan parts and drops the milliseconds. A span of 1
             // day, 2 h, 3 min and 4 s gives (2 + 24) * 3600 + 3 * 60 + 4 = 93784. The arithmetic
             // is unchecked int, so it wraps silently after 2147483647 seconds, about 68 years past
@@ -1730,7 +1733,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -1804,7 +1807,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -1876,7 +1879,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -1950,7 +1953,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -2024,7 +2027,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -2096,7 +2099,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -2168,7 +2171,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -2240,7 +2243,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -2312,7 +2315,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -2384,7 +2387,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
@@ -2456,7 +2459,7 @@ namespace GardaFen
                 }
                 catch (Exception exp)
                 {
-                    errorMsg = exp.Message;
+                    szConfigResult = exp.Message;
                 }
                 MessageBox.Show(szConfigResult);
             }
