@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AxFennoTro;
 using BralaLio;
 using MideDex;
+using Microsoft.Win32;
 using TLMDVRAx;
 using Xunit;
 
@@ -68,6 +70,33 @@ namespace GardaFen.Tests
         [Fact]
         public void LoginListsGroupsWithTheirDevicesAndStates()
         {
+            // Unregistered, the control waits for regsvr32 and makes no video control when it fails.
+            string folder = Path.Combine(Path.GetTempPath(), "FailingRegsvr32");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "regsvr32"), "#!/bin/sh\nsleep 1\nexit 5\n");
+            Process.Start("chmod", "+x " + Path.Combine(folder, "regsvr32")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            // Named as CameraClient names it, trailing separator included: Mono caches keys by name.
+            Registry.ClassesRoot.DeleteSubKeyTree(MainWindow.ClsidKey + "\\", false);
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+            try
+            {
+                CameraClient failed = null;
+                Assert.Equal(new[] { "Component registration fails, please re-open the program or manually register" }, Ui.MessagesOf(() =>
+                {
+                    failed = new CameraClient();
+                    new Form { Controls = { failed } }.Show();
+                }));
+                Assert.Null(Ui.Run(() => Ui.Field(failed, "axTLAxDvr1")));
+                Ui.Run(() => failed.FindForm().Close());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Process.Start("regsvr32", "TLMDVRAx.ocx /s").WaitForExit();
+                Directory.Delete(folder, true);
+            }
+
             List<GardaFen.Data.GroupDeviceModel> groups = null;
             Assert.Equal(new[] { "Login failed" }, Ui.MessagesOf(() => groups = host.Camera.Login(new UserInfo { IP = Platform.Address, Port = Platform.Port, UserName = "admin" })));
             Assert.Null(groups);
@@ -91,7 +120,7 @@ namespace GardaFen.Tests
 
             Assert.Equal(3003, Ui.Run(() => host.Camera.StartAllChanelOfDevice("D2001", 4)));
             Assert.All(host.Windows(), w => Assert.DoesNotContain("D1001", w));
-            Assert.Equal(1, Ui.Run(() => host.Camera.StartAllChanelOfDevice("D2001", 4)));
+            Assert.Equal(3003, Ui.Run(() => host.Camera.StartAllChanelOfDevice("D2001", 4)));
 
             Assert.Equal(2002, Ui.Run(() => host.Camera.StartAllChanelOfDevice("D1002", 4)));
             Ui.Run(() => host.Camera.StopAllChanel());

@@ -93,8 +93,8 @@ namespace BralaLio
         public int StartAllChanelOfDevice(string deviceId, int maxChanel)
         {
 
-            // The device is marked current before any channel is opened, so a failed start still
-            // makes the next call for the same id return 1 without retrying.
+            // The device is marked current before any channel is opened, and the mark is cleared
+            // again below when the device is offline, so the next call for that id retries.
             if (currentDeviceName != deviceId) currentDeviceName = deviceId;
             else return 1;
 
@@ -119,6 +119,7 @@ namespace BralaLio
             }
 
             // 3003 if any channel returned it, otherwise 2002.
+            if (nRes == 3003) currentDeviceName = "";
             return nRes;
 
 
@@ -171,8 +172,7 @@ namespace BralaLio
             }
             if (bRet)
             {
-
-
+                MessageBox.Show(szErrMsg);
             }
             else
             {
@@ -193,8 +193,9 @@ namespace BralaLio
                 String arg = "\"" + Application.StartupPath + "\\ActiveX\\TLMDVRAx.ocx\"";
                 Process pr = Process.Start("regsvr32", arg + " /s");
 
-                // True is returned only when regsvr32 has already exited by this check with a
-                // nonzero code. If it is still running, false is returned.
+                // Waits for regsvr32 so the control is made only after it is registered. True is
+                // returned when regsvr32 exits with a nonzero code.
+                if (pr != null) pr.WaitForExit();
                 if (pr != null && pr.HasExited)
                 {
                     int i = pr.ExitCode;

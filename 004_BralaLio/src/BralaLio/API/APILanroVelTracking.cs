@@ -84,6 +84,7 @@ namespace BralaLio.API
             // The request sends a freshly constructed authentication header, with the company id
             // and access code passed as separate arguments.
             var trackingList = apiService.GetRouteByCompanyIDWithAddress(new ServiceReference1.APIAuthenticationHeader(), ValneFenCompanyId, ValneFenAccessCode, deviceName, from, to);
+            apiService.Close();
             // No routes means null rather than an empty list, which callers treat as "nothing
             // found". A null Routes array would throw here.
             if (trackingList.Routes.Count() <= 0)
@@ -135,6 +136,7 @@ namespace BralaLio.API
             apiService = new ServiceReference1.ValneFenSoapClient(myBinding, endpointAddress);
 
             var trackingList = apiService.GetVehicleDataOnlineForRent(new ServiceReference1.APIAuthenticationHeader(), ValneFenCompanyId, ValneFenAccessCode, deviceName);
+            apiService.Close();
             // Only the first vehicle in the response is used; any others are ignored.
             if (trackingList == null || trackingList.Vehicles.Count() <= 0)
                 return null;
