@@ -9,7 +9,7 @@ namespace FennoTro
     /// Maps .NET event subscriptions onto COM advise calls on the control's connection point. Each
     /// add_ call advises its own sink helper, which holds one delegate and the cookie for that
     /// advise. Each remove_ call unadvises one helper. The connection point is looked up on the
-    /// first add and released when the last helper is removed.
+    /// first add and released when the last helper is removed or the provider is disposed.
     /// </summary>
     internal sealed class _DTLMDVRAxEvents_EventProvider : _DTLMDVRAxEvents_Event, System.IDisposable
     {
@@ -1866,11 +1866,33 @@ namespace FennoTro
         }
 
         /// <summary>
-        /// Only suppresses finalization. Helpers still advised stay advised, and the connection
-        /// point is released only by the remove_ path that empties the list.
+        /// Unadvises every helper still in the list and releases the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DTLMDVRAxEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    IConnectionPoint connectionPoint = this.m_ConnectionPoint;
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject(connectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 
@@ -1881,12 +1903,12 @@ namespace FennoTro
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// One entry per completed add_ call, in subscription order. Null before the first add_ and
-        /// again after the last helper is removed.
+        /// again after the last helper is removed or Dispose.
         /// </summary>
         private System.Collections.ArrayList m_aEventSinkHelpers;
         /// <summary>
-        /// Null until the first add_ and after the last matching remove_. It is non-null exactly
-        /// while m_aEventSinkHelpers is non-null.
+        /// Null until the first add_ and after the last matching remove_ or Dispose. It is
+        /// non-null exactly while m_aEventSinkHelpers is non-null.
         /// </summary>
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
     }
