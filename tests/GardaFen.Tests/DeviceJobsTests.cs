@@ -172,12 +172,13 @@ namespace GardaFen.Tests
             Search("cbTIME", "cbCH2");
             Ui.Run(() => main.Get<ListView>("listView1").Items[0].Selected = true);
             string shown = null;
-            Ui.OnDialog = dialog => { shown = ((TLMDVRAxCtrl)dialog.Controls.Cast<Control>().Single().Controls[0]).WindowText(0); dialog.Close(); };
+            Action<Form> readWindow = dialog => { shown = ((TLMDVRAxCtrl)dialog.Controls.Cast<Control>().Single().Controls[0]).WindowText(0); dialog.Close(); };
+            Ui.OnDialog = readWindow;
             Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteFilePlay_Click")));
             Assert.Contains("|D1001  D1001_ch2_20261201080000.ifv|", shown);
 
             Search("cbHAND", "cbCH3");
-            Ui.OnDialog = dialog => { shown = ((TLMDVRAxCtrl)dialog.Controls.Cast<Control>().Single().Controls[0]).WindowText(0); dialog.Close(); };
+            Ui.OnDialog = readWindow;
             Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteTimePlay_Click")));
             Assert.Contains("|D1001  CH3 1 file(s)|", shown);
             Assert.Contains(" / 30000 frames", shown);
@@ -192,7 +193,7 @@ namespace GardaFen.Tests
                     main.Get<DateTimePicker>("dtpBegin").Value = new DateTime(2026, 12, 2, 14, 5, 0);
                     main.Get<DateTimePicker>("dtpEnd").Value = new DateTime(2026, 12, 2, 14, 10, 0);
                 });
-                Ui.OnDialog = dialog => { shown = ((TLMDVRAxCtrl)dialog.Controls.Cast<Control>().Single().Controls[0]).WindowText(0); dialog.Close(); };
+                Ui.OnDialog = readWindow;
                 Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnRemoteTimePlay_Click")));
             });
             Assert.Contains("|D1001  CH3 1 file(s)|", shown);
