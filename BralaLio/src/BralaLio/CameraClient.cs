@@ -182,7 +182,7 @@ namespace BralaLio
             return null;
         }
 
-        private bool ControlIsLogin()
+        private bool RegisterControlFails()
         {
             // If the ActiveX class key is missing, it is registered silently from the ActiveX
             // folder beside the executable.
@@ -227,10 +227,10 @@ namespace BralaLio
             this.axTLAxDvr1.UpdateProgress += new AxFennoTro._DTLMDVRAxEvents_UpdateProgressEventHandler(this.axTLAxDvr1_UpdateProgress);
             this.axTLAxDvr1.RButtonDown += new AxFennoTro._DTLMDVRAxEvents_RButtonDownEventHandler(this.axTLAxDvr1_RButtonDown);
             this.axTLAxDvr1.DeviceGPSInfo += new AxFennoTro._DTLMDVRAxEvents_DeviceGPSInfoEventHandler(this.axTLAxDvr1_DeviceGPSInfo);
-            this.axTLAxDvr1.DeviceOBD2Msg += new AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEventHandler(this.axTLMDVRAx1_DeviceOBD2Msg);
-            this.axTLAxDvr1.DeviceIOMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEventHandler(this.axTLMDVRAx1_DeviceIOMsg);
-            this.axTLAxDvr1.DeviceGSensorMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEventHandler(this.axTLMDVRAx1_DeviceGSensorMsg);
-            this.axTLAxDvr1.DeviceAlarmMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEventHandler(this.axTLMDVRAx1_DeviceAlarmMsg);
+            this.axTLAxDvr1.DeviceOBD2Msg += new AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEventHandler(this.axTLAxDvr1_DeviceOBD2Msg);
+            this.axTLAxDvr1.DeviceIOMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEventHandler(this.axTLAxDvr1_DeviceIOMsg);
+            this.axTLAxDvr1.DeviceGSensorMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEventHandler(this.axTLAxDvr1_DeviceGSensorMsg);
+            this.axTLAxDvr1.DeviceAlarmMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEventHandler(this.axTLAxDvr1_DeviceAlarmMsg);
             this.axTLAxDvr1.LButtonUp += new AxFennoTro._DTLMDVRAxEvents_LButtonUpEventHandler(this.axTLAxDvr1_LButtonUp);
         }
 
@@ -239,17 +239,17 @@ namespace BralaLio
 
         }
 
-        private void axTLMDVRAx1_DeviceAlarmMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEvent e)
+        private void axTLAxDvr1_DeviceAlarmMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEvent e)
         {
             string alarmMsg = e.szAlarmMsg;
         }
 
-        private void axTLMDVRAx1_DeviceGSensorMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEvent e)
+        private void axTLAxDvr1_DeviceGSensorMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEvent e)
         {
             string gSensorMsg = e.szGSensorMsg;
         }
 
-        private void axTLMDVRAx1_DeviceIOMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEvent e)
+        private void axTLAxDvr1_DeviceIOMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEvent e)
         {
             string ioMsg = e.szIOMsg;
         }
@@ -260,7 +260,7 @@ namespace BralaLio
             string gpsInfo = e.szGPSInfo;
         }
 
-        private void axTLMDVRAx1_DeviceOBD2Msg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEvent e)
+        private void axTLAxDvr1_DeviceOBD2Msg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEvent e)
         {
             string obd2Msg = e.szOBD2Msg;
         }
@@ -316,9 +316,9 @@ namespace BralaLio
         private void CameraClient_Load(object sender, EventArgs e)
         {
 
-            // ControlIsLogin returns true only when registration was attempted and failed. In that
-            // case no video control is created.
-            if (ControlIsLogin())
+            // RegisterControlFails returns true only when registration was attempted and failed. In
+            // that case no video control is created.
+            if (RegisterControlFails())
             {
                 MessageBox.Show("Component registration fails, please re-open the program or manually register");
             }

@@ -124,7 +124,7 @@ namespace GardaFen
         /// <summary>
         /// 判断是否已经注册
         /// </summary>
-        private Boolean ControlIsLogin()
+        private Boolean RegisterControlFails()
         {
             // An existing key for this CLSID under HKEY_CLASSES_ROOT counts as "already
             // registered". In that case no registration is attempted and the method returns false.
@@ -187,10 +187,10 @@ namespace GardaFen
             this.axTLAxDvr1.RButtonDown += new AxFennoTro._DTLMDVRAxEvents_RButtonDownEventHandler(this.axTLAxDvr1_RButtonDown);
             //设备实时信息上传
             this.axTLAxDvr1.DeviceGPSInfo += new AxFennoTro._DTLMDVRAxEvents_DeviceGPSInfoEventHandler(this.axTLAxDvr1_DeviceGPSInfo);
-            this.axTLAxDvr1.DeviceOBD2Msg += new AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEventHandler(this.axTLMDVRAx1_DeviceOBD2Msg);
-            this.axTLAxDvr1.DeviceIOMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEventHandler(this.axTLMDVRAx1_DeviceIOMsg);
-            this.axTLAxDvr1.DeviceGSensorMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEventHandler(this.axTLMDVRAx1_DeviceGSensorMsg);
-            this.axTLAxDvr1.DeviceAlarmMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEventHandler(this.axTLMDVRAx1_DeviceAlarmMsg);
+            this.axTLAxDvr1.DeviceOBD2Msg += new AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEventHandler(this.axTLAxDvr1_DeviceOBD2Msg);
+            this.axTLAxDvr1.DeviceIOMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEventHandler(this.axTLAxDvr1_DeviceIOMsg);
+            this.axTLAxDvr1.DeviceGSensorMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEventHandler(this.axTLAxDvr1_DeviceGSensorMsg);
+            this.axTLAxDvr1.DeviceAlarmMsg += new AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEventHandler(this.axTLAxDvr1_DeviceAlarmMsg);
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace GardaFen
         }
 
         //返回OBD2信息
-        private void axTLMDVRAx1_DeviceOBD2Msg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEvent e)
+        private void axTLAxDvr1_DeviceOBD2Msg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEvent e)
         {
             string gpsinfo = e.szOBD2Msg;
 
@@ -348,7 +348,7 @@ namespace GardaFen
         }
 
         //返回IO信息
-        private void axTLMDVRAx1_DeviceIOMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEvent e)
+        private void axTLAxDvr1_DeviceIOMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEvent e)
         {
             string gpsinfo = e.szIOMsg;
 
@@ -358,7 +358,7 @@ namespace GardaFen
         }
 
         //返回Gsensor信息
-        private void axTLMDVRAx1_DeviceGSensorMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEvent e)
+        private void axTLAxDvr1_DeviceGSensorMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEvent e)
         {
             string gpsinfo = e.szGSensorMsg;
 
@@ -368,7 +368,7 @@ namespace GardaFen
         }
 
         //返回Alarm信息
-        private void axTLMDVRAx1_DeviceAlarmMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEvent e)
+        private void axTLAxDvr1_DeviceAlarmMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEvent e)
         {
             string gpsinfo = e.szAlarmMsg;
 
@@ -381,10 +381,10 @@ namespace GardaFen
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // ControlIsLogin returns true only when it tried to register the control and regsvr32
-            // failed. On that path AddAVControl never runs, and axTLAxDvr1 stays null for the rest
-            // of the session.
-            if (ControlIsLogin())
+            // RegisterControlFails returns true only when it tried to register the control and
+            // regsvr32 failed. On that path AddAVControl never runs, and axTLAxDvr1 stays null for
+            // the rest of the session.
+            if (RegisterControlFails())
             {
                 MessageBox.Show("Component registration fails, please re-open the program or manually register");
                 return;
