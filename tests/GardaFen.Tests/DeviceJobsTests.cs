@@ -42,7 +42,7 @@ namespace GardaFen.Tests
             string firmware = TempFile("firmware.bin", 5000);
             Ui.OnDialog = dialog => Ui.ChooseFile(dialog, firmware);
             Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnUpdateDevice_Click")));
-            var bar = main.Get<ProgressBar>("m_ctrProgresUpdate");
+            var bar = main.Get<ProgressBar>("m_ctrProgressUpdate");
             Tick(1);
             Assert.Equal(10, Ui.Run(() => bar.Value));
             Tick(9);

@@ -167,9 +167,9 @@ namespace GardaFen.Tests
             main.Select("G01/D1002/CH1");
             Ui.Run(() => { Ui.Click(main.Form, "btnPlay_Click"); Ui.Click(main.Form, "btnPlayAudio_Click"); });
             Assert.EndsWith("|Audio on.", main.Window(3));
-            Ui.Run(() => Ui.Click(main.Form, "btnAbout_Click"));
+            Ui.Run(() => Ui.Click(main.Form, "btnMute_Click"));
             Assert.EndsWith("|audio muted", main.Window(3));
-            Ui.Run(() => { Ui.Click(main.Form, "btnAbout_Click"); Ui.Click(main.Form, "btnStopAudio_Click"); });
+            Ui.Run(() => { Ui.Click(main.Form, "btnMute_Click"); Ui.Click(main.Form, "btnStopAudio_Click"); });
             Assert.DoesNotContain("audio", main.Window(3));
         }
 
@@ -216,8 +216,8 @@ namespace GardaFen.Tests
 
             string snap = Path.Combine(Application.StartupPath, "Snap");
             if (Directory.Exists(snap)) Directory.Delete(snap, true);
-            Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnPoto_Click")));
-            Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnPoto_Click")));
+            Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnSnap_Click")));
+            Assert.Empty(Ui.MessagesOf(() => Ui.Click(main.Form, "btnSnap_Click")));
             string[] jpegs = Directory.GetFiles(snap, "*ch1_*.jpg");
             Assert.Equal(2, jpegs.Length);
             Assert.All(jpegs, f => Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(f).Take(2)));

@@ -10,8 +10,8 @@ namespace GardaFen
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Button btnPlay;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button btnAbout;
-        private System.Windows.Forms.Button btnPoto;
+        private System.Windows.Forms.Button btnMute;
+        private System.Windows.Forms.Button btnSnap;
         private System.Windows.Forms.Button btnStopV;
         private System.Windows.Forms.Button btnStartV;
         private System.Windows.Forms.Button btnRecordVehicle;
@@ -152,8 +152,8 @@ namespace GardaFen
             this.cbTIME = new System.Windows.Forms.CheckBox();
             this.dtpEnd = new System.Windows.Forms.DateTimePicker();
             this.dtpBegin = new System.Windows.Forms.DateTimePicker();
-            this.btnAbout = new System.Windows.Forms.Button();
-            this.btnPoto = new System.Windows.Forms.Button();
+            this.btnMute = new System.Windows.Forms.Button();
+            this.btnSnap = new System.Windows.Forms.Button();
             this.btnStopV = new System.Windows.Forms.Button();
             this.btnStartV = new System.Windows.Forms.Button();
             this.btnRecordVehicle = new System.Windows.Forms.Button();
@@ -210,7 +210,7 @@ namespace GardaFen
             this.btnDelRegion = new System.Windows.Forms.Button();
             this.btnAddRegion = new System.Windows.Forms.Button();
             this.btnSetText = new System.Windows.Forms.Button();
-            this.m_ctrProgresUpdate = new System.Windows.Forms.ProgressBar();
+            this.m_ctrProgressUpdate = new System.Windows.Forms.ProgressBar();
             this.btnSetConfig = new System.Windows.Forms.Button();
             this.btnGetConfig = new System.Windows.Forms.Button();
             this.btnUpdateDevice = new System.Windows.Forms.Button();
@@ -752,25 +752,25 @@ namespace GardaFen
             this.dtpBegin.Size = new System.Drawing.Size(142, 20);
             this.dtpBegin.TabIndex = 44;
             // 
-            // btnAbout
+            // btnMute
             // 
-            this.btnAbout.Location = new System.Drawing.Point(142, 229);
-            this.btnAbout.Name = "btnAbout";
-            this.btnAbout.Size = new System.Drawing.Size(75, 25);
-            this.btnAbout.TabIndex = 38;
-            this.btnAbout.Text = "Mute";
-            this.btnAbout.UseVisualStyleBackColor = true;
-            this.btnAbout.Click += new System.EventHandler(this.btnAbout_Click);
+            this.btnMute.Location = new System.Drawing.Point(142, 229);
+            this.btnMute.Name = "btnMute";
+            this.btnMute.Size = new System.Drawing.Size(75, 25);
+            this.btnMute.TabIndex = 38;
+            this.btnMute.Text = "Mute";
+            this.btnMute.UseVisualStyleBackColor = true;
+            this.btnMute.Click += new System.EventHandler(this.btnMute_Click);
             // 
-            // btnPoto
+            // btnSnap
             // 
-            this.btnPoto.Location = new System.Drawing.Point(25, 230);
-            this.btnPoto.Name = "btnPoto";
-            this.btnPoto.Size = new System.Drawing.Size(75, 25);
-            this.btnPoto.TabIndex = 37;
-            this.btnPoto.Text = "Snap";
-            this.btnPoto.UseVisualStyleBackColor = true;
-            this.btnPoto.Click += new System.EventHandler(this.btnPoto_Click);
+            this.btnSnap.Location = new System.Drawing.Point(25, 230);
+            this.btnSnap.Name = "btnSnap";
+            this.btnSnap.Size = new System.Drawing.Size(75, 25);
+            this.btnSnap.TabIndex = 37;
+            this.btnSnap.Text = "Snap";
+            this.btnSnap.UseVisualStyleBackColor = true;
+            this.btnSnap.Click += new System.EventHandler(this.btnSnap_Click);
             // 
             // btnStopV
             // 
@@ -1320,7 +1320,7 @@ namespace GardaFen
             this.groupBox6.Controls.Add(this.btnDelRegion);
             this.groupBox6.Controls.Add(this.btnAddRegion);
             this.groupBox6.Controls.Add(this.btnSetText);
-            this.groupBox6.Controls.Add(this.m_ctrProgresUpdate);
+            this.groupBox6.Controls.Add(this.m_ctrProgressUpdate);
             this.groupBox6.Controls.Add(this.btnSetConfig);
             this.groupBox6.Controls.Add(this.btnGetConfig);
             this.groupBox6.Controls.Add(this.btnUpdateDevice);
@@ -1372,13 +1372,13 @@ namespace GardaFen
             this.btnSetText.UseVisualStyleBackColor = true;
             this.btnSetText.Click += new System.EventHandler(this.btnSetText_Click);
             // 
-            // m_ctrProgresUpdate
+            // m_ctrProgressUpdate
             // 
-            this.m_ctrProgresUpdate.Location = new System.Drawing.Point(27, 46);
-            this.m_ctrProgresUpdate.Name = "m_ctrProgresUpdate";
-            this.m_ctrProgresUpdate.Size = new System.Drawing.Size(190, 25);
-            this.m_ctrProgresUpdate.Step = 1;
-            this.m_ctrProgresUpdate.TabIndex = 72;
+            this.m_ctrProgressUpdate.Location = new System.Drawing.Point(27, 46);
+            this.m_ctrProgressUpdate.Name = "m_ctrProgressUpdate";
+            this.m_ctrProgressUpdate.Size = new System.Drawing.Size(190, 25);
+            this.m_ctrProgressUpdate.Step = 1;
+            this.m_ctrProgressUpdate.TabIndex = 72;
             // 
             // btnSetConfig
             // 
@@ -1425,10 +1425,10 @@ namespace GardaFen
             this.groupBox5.Controls.Add(this.btnStopAudio);
             this.groupBox5.Controls.Add(this.btnPlayAudio);
             this.groupBox5.Controls.Add(this.btnStopVOIP);
-            this.groupBox5.Controls.Add(this.btnAbout);
+            this.groupBox5.Controls.Add(this.btnMute);
             this.groupBox5.Controls.Add(this.btnStartVOIP);
             this.groupBox5.Controls.Add(this.cbFullScreen);
-            this.groupBox5.Controls.Add(this.btnPoto);
+            this.groupBox5.Controls.Add(this.btnSnap);
             this.groupBox5.Controls.Add(this.cmbColor);
             this.groupBox5.Controls.Add(this.btnStopV);
             this.groupBox5.Controls.Add(this.cmbShowStyle);
@@ -1806,7 +1806,7 @@ namespace GardaFen
         private System.Windows.Forms.TextBox txtPlayPos;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.ProgressBar m_ctrProgressDownload;
-        private System.Windows.Forms.ProgressBar m_ctrProgresUpdate;
+        private System.Windows.Forms.ProgressBar m_ctrProgressUpdate;
         private System.Windows.Forms.ColumnHeader deviceid;
         private System.Windows.Forms.ColumnHeader chn;
         private System.Windows.Forms.GroupBox groupBox10;

@@ -530,7 +530,7 @@ namespace GardaFen
         /// 静音
         /// </summary>
         private Boolean m_bMute;
-        private void btnAbout_Click(object sender, EventArgs e)
+        private void btnMute_Click(object sender, EventArgs e)
         {
             m_bMute = !m_bMute;
             // m_bMute starts false, so the first click sends 1, the next sends 2, and the two
@@ -654,7 +654,7 @@ namespace GardaFen
         /// <summary>
         /// 客户端抓拍功能
         /// </summary>
-        private void btnPoto_Click(object sender, EventArgs e)
+        private void btnSnap_Click(object sender, EventArgs e)
         {
             errorMsg = "";
             int lRealHandle = -1;
@@ -772,7 +772,7 @@ namespace GardaFen
                 // Scales to a percentage by multiplying before dividing: 512 of 2048 gives 51200 /
                 // 2048 = 25.
                 int curpos = Convert.ToInt32(e.nCurPos * 100 / e.nTotalSize);
-                m_ctrProgresUpdate.Value = curpos;
+                m_ctrProgressUpdate.Value = curpos;
             }
         }
 
@@ -1071,19 +1071,19 @@ namespace GardaFen
         private void GetTypeComb()
         {
             // Builds the record-type mask: TIME = 1, MD = 2, ALARM = 4, HAND = 8, so TIME plus
-            // ALARM gives 5. ALL replaces whatever was summed with 16. The method adds to the Num
-            // field, so callers must zero Num first, as btnSearch_Click and
+            // ALARM gives 5. ALL replaces whatever was summed with 16. The method adds to the
+            // nTypeComb field, so callers must zero nTypeComb first, as btnSearch_Click and
             // btnRemoteTimePlay_Click do.
             if (cbTIME.Checked)
-                Num += 1;
+                nTypeComb += 1;
             if (cbMD.Checked)
-                Num += 2;
+                nTypeComb += 2;
             if (cbALARM.Checked)
-                Num += 4;
+                nTypeComb += 4;
             if (cbHAND.Checked)
-                Num += 8;
+                nTypeComb += 8;
             if (cbALL.Checked)
-                Num = 16;
+                nTypeComb = 16;
         }
         /// <summary>
         /// Filled by GetChnComb. The value carries over between calls until a caller resets it.
@@ -1109,7 +1109,7 @@ namespace GardaFen
         /// Record-type mask from GetTypeComb. It is passed to the remote search, or to frmPlayBack
         /// as typeComb.
         /// </summary>
-        int Num = 0;
+        int nTypeComb = 0;
         private void btnSearch_Click(object sender, EventArgs e)
         {
             // Old results are cleared first, even if this search then fails.
@@ -1117,7 +1117,7 @@ namespace GardaFen
             errorMsg = "";
             int Count = 0;
             nChnComb = 0;
-            Num = 0;
+            nTypeComb = 0;
             if (tvDeviceList.SelectedNode != null)
             {
                 TreeNode selTreeNode = tvDeviceList.SelectedNode;
@@ -1137,7 +1137,7 @@ namespace GardaFen
                     {
                         // Count is the number of matches. Each match is then read with one
                         // GetNextRemoteFileInfo call, in order.
-                        Count = this.axTLAxDvr1.StartRemoteFileSearch(selTreeNode.Text, nChnComb, Num, startTime, endTime);
+                        Count = this.axTLAxDvr1.StartRemoteFileSearch(selTreeNode.Text, nChnComb, nTypeComb, startTime, endTime);
                         if (Count > 0)
                         {
                             string tempStr = "";
@@ -1153,15 +1153,15 @@ namespace GardaFen
                                     // and the indexes assume no value contains a space.
                                     string[] resinfo = tempStr.Split(' ');
                                     //参数解析
-                                    string chn = resinfo[9].Substring(9, resinfo[9].Length - 9);
-                                    string type = resinfo[8].Substring(11, resinfo[8].Length - 11) ;
+                                    string fileName = resinfo[9].Substring(9, resinfo[9].Length - 9);
+                                    string fileOffset = resinfo[8].Substring(11, resinfo[8].Length - 11) ;
                                     string size = resinfo[7].Substring(9, resinfo[7].Length - 9) + "(KB)";
-                                    string foffset = resinfo[0].Substring(9, resinfo[0].Length - 9);
-                                    string DeviceId = resinfo[1].Substring(3, resinfo[1].Length - 3);
+                                    string deviceId = resinfo[0].Substring(9, resinfo[0].Length - 9);
+                                    string chn = resinfo[1].Substring(3, resinfo[1].Length - 3);
                                     // btnDownload_Click and btnRemoteFilePlay_Click read these
                                     // subitems by position, so this order must stay in step with
                                     // theirs.
-                                    listView1.Items.Add(new ListViewItem(new string[] { (i + 1).ToString(), chn, type, size, foffset, DeviceId }));
+                                    listView1.Items.Add(new ListViewItem(new string[] { (i + 1).ToString(), fileName, fileOffset, size, deviceId, chn }));
                                 }
                             }
                         }
@@ -1187,12 +1187,12 @@ namespace GardaFen
             if (listView1.SelectedItems.Count > 0)
             {
                 string szDeviceID = listView1.SelectedItems[0].SubItems[4].Text;
-                string devicename = listView1.SelectedItems[0].SubItems[5].Text;
+                string chn = listView1.SelectedItems[0].SubItems[5].Text;
                 // One button both starts and stops. isStop starts true, so the first click starts
                 // a download and the next stops it. The flag flips before the call, so it changes
                 // even when the start fails.
                 isStop = !isStop;
-                string filename = path + szDeviceID + "_" + devicename + ".avi";
+                string filename = path + szDeviceID + "_" + chn + ".avi";
                
                 if (!isStop)
                 {
@@ -1325,17 +1325,17 @@ namespace GardaFen
                     {
                         string[] resinfo = szRes.Split(' ');
                         //参数解析
-                        string szNmae = resinfo[0].Substring(10, resinfo[0].Length - 10);
+                        string szName = resinfo[0].Substring(10, resinfo[0].Length - 10);
                         string szGroup = resinfo[1].Substring(12, resinfo[1].Length - 12);
                         foreach (TreeNode tn in tvDeviceList.Nodes)
                         {
                             if (tn.Parent.Text == "")
                             {
-                                tvDeviceList.Nodes.Add(szNmae);
+                                tvDeviceList.Nodes.Add(szName);
                             }
                             else
                             {
-                                tn.Nodes.Add(szNmae);
+                                tn.Nodes.Add(szName);
                             }
                         }
                     }
@@ -1622,7 +1622,7 @@ namespace GardaFen
             if (listView1.SelectedItems.Count > 0)
             {
                 string szDeviceID = listView1.SelectedItems[0].SubItems[4].Text;
-                string devicename = listView1.SelectedItems[0].SubItems[5].Text;
+                string chn = listView1.SelectedItems[0].SubItems[5].Text;
                 string remotefilename = listView1.SelectedItems[0].SubItems[1].Text;
                 int offset = int.Parse(listView1.SelectedItems[0].SubItems[2].Text);
 
@@ -1640,7 +1640,7 @@ namespace GardaFen
 
         private void btnRemoteTimePlay_Click(object sender, EventArgs e)
         {
-            Num = 0;
+            nTypeComb = 0;
             short nCh = 0;
             int ischecked = 0;
             GetTypeComb();
@@ -1697,7 +1697,7 @@ namespace GardaFen
             frm.PlayType = "time";
             frm.szDeviceID = szDevID;
             frm.nCh = nCh;
-            frm.typeComb = Num;
+            frm.typeComb = nTypeComb;
             frm.nStartTime = startTime;
             frm.nEndTime = endTime;
             frm.ShowDialog();
