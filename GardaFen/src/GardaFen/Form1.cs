@@ -416,22 +416,22 @@ namespace GardaFen
         private void set_language()
         {
             //Vi
-            axTLAxDvr1.SetDrawText((short)0, "Khởi tạo chương trình...");
-            axTLAxDvr1.SetDrawText((short)1, "Đăng nhập thành công.");
-            axTLAxDvr1.SetDrawText((short)2, "Đăng nhập thất bại.");
-            axTLAxDvr1.SetDrawText((short)3, "Bắt đầu kết nối đến thiết bị.");
-            axTLAxDvr1.SetDrawText((short)4, "Kết nối đến thiết bị thành công.");
-            axTLAxDvr1.SetDrawText((short)5, "Kết nối đến thiết bị thất bại.");
+            axTLAxDvr1.SetDrawText(0, "Khởi tạo chương trình...");
+            axTLAxDvr1.SetDrawText(1, "Đăng nhập thành công.");
+            axTLAxDvr1.SetDrawText(2, "Đăng nhập thất bại.");
+            axTLAxDvr1.SetDrawText(3, "Bắt đầu kết nối đến thiết bị.");
+            axTLAxDvr1.SetDrawText(4, "Kết nối đến thiết bị thành công.");
+            axTLAxDvr1.SetDrawText(5, "Kết nối đến thiết bị thất bại.");
 
-            axTLAxDvr1.SetDrawText((short)6, "Bắt đầu xem trực tuyến.");
-            axTLAxDvr1.SetDrawText((short)7, "Mở trực tuyến thành công.");
-            axTLAxDvr1.SetDrawText((short)8, "Mở trực tuyến thất bại.");
+            axTLAxDvr1.SetDrawText(6, "Bắt đầu xem trực tuyến.");
+            axTLAxDvr1.SetDrawText(7, "Mở trực tuyến thành công.");
+            axTLAxDvr1.SetDrawText(8, "Mở trực tuyến thất bại.");
 
-            axTLAxDvr1.SetDrawText((short)9, "Start file playback.");
+            axTLAxDvr1.SetDrawText(9, "Start file playback.");
 
             //att
-            axTLAxDvr1.SetDrawText((short)15, "Thiết bị không trực tuyến.");
-            axTLAxDvr1.SetDrawText((short)16, "This device is not detected.");
+            axTLAxDvr1.SetDrawText(15, "Thiết bị không trực tuyến.");
+            axTLAxDvr1.SetDrawText(16, "This device is not detected.");
         }
 
 
@@ -454,7 +454,7 @@ namespace GardaFen
                 {
 
                     //Tag 设备ID
-                    string szDeviceID = ((TreeNode)(selTreeNode.Parent)).Text;
+                    string szDeviceID = selTreeNode.Parent.Text;
                     // The device ID kept in Tag is reused in the file names built by
                     // btnStartV_Click and btnRecordVehicle_Click.
                     axTLAxDvr1.Tag = szDeviceID;
@@ -1010,61 +1010,61 @@ namespace GardaFen
             // GSensor and Alarm messages then reach listView2 through the handlers attached in
             // AddAVControl.
             if (cbOnLine.Checked)
-                this.axTLAxDvr1.SetDeviceOnOffLineNotify((short)1);
+                this.axTLAxDvr1.SetDeviceOnOffLineNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceOnOffLineNotify((short)0);
+                this.axTLAxDvr1.SetDeviceOnOffLineNotify(0);
         }
 
         private void cbRecInfo_CheckedChanged(object sender, EventArgs e)
         {
             if (cbRecInfo.Checked)
-                this.axTLAxDvr1.SetDeviceRecInfoNotify((short)1);
+                this.axTLAxDvr1.SetDeviceRecInfoNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceRecInfoNotify((short)0);
+                this.axTLAxDvr1.SetDeviceRecInfoNotify(0);
         }
 
         private void cbGPS_CheckedChanged(object sender, EventArgs e)
         {
             if (cbGPS.Checked)
-                this.axTLAxDvr1.SetDeviceGPSInfoNotify((short)1);
+                this.axTLAxDvr1.SetDeviceGPSInfoNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceGPSInfoNotify((short)0);
+                this.axTLAxDvr1.SetDeviceGPSInfoNotify(0);
         }
 
         private void cbException_CheckedChanged(object sender, EventArgs e)
         {
             if (cbException.Checked)
-                this.axTLAxDvr1.SetDeviceExceptionNotify((short)1);
+                this.axTLAxDvr1.SetDeviceExceptionNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceExceptionNotify((short)0);
+                this.axTLAxDvr1.SetDeviceExceptionNotify(0);
         }
         private void cbOBD2_CheckedChanged(object sender, EventArgs e)
         {
             if (cbOBD2.Checked)
-                this.axTLAxDvr1.SetDeviceOBD2InfoNotify((short)1);
+                this.axTLAxDvr1.SetDeviceOBD2InfoNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceOBD2InfoNotify((short)0);
+                this.axTLAxDvr1.SetDeviceOBD2InfoNotify(0);
         }
         private void cbIO_CheckedChanged(object sender, EventArgs e)
         {
             if (cbIO.Checked)
-                this.axTLAxDvr1.SetDeviceIOInfoNotify((short)1);
+                this.axTLAxDvr1.SetDeviceIOInfoNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceIOInfoNotify((short)0);
+                this.axTLAxDvr1.SetDeviceIOInfoNotify(0);
         }
         private void cbGsensor_CheckedChanged(object sender, EventArgs e)
         {
             if (cbGsensor.Checked)
-                this.axTLAxDvr1.SetDeviceGSensorInfoNotify((short)1);
+                this.axTLAxDvr1.SetDeviceGSensorInfoNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceGSensorInfoNotify((short)0);
+                this.axTLAxDvr1.SetDeviceGSensorInfoNotify(0);
         }
         private void cboxAlarm_CheckedChanged(object sender, EventArgs e)
         {
             if (cboxAlarm.Checked)
-                this.axTLAxDvr1.SetDeviceAlarmInfoNotify((short)1);
+                this.axTLAxDvr1.SetDeviceAlarmInfoNotify(1);
             else
-                this.axTLAxDvr1.SetDeviceAlarmInfoNotify((short)0);
+                this.axTLAxDvr1.SetDeviceAlarmInfoNotify(0);
         }
 
         /*****************回放******************/
