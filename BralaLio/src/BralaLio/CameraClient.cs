@@ -105,7 +105,7 @@ namespace BralaLio
             // shown so channel i can land in window i.
             StopAllChanel();//Stop hết các kênh đang mở
             if (axTLAxDvr1.ShowWndStyle < Tot)
-                axTLAxDvr1.ShowWndStyle = (short)Tot;//Chuyển chế độ hiển thị
+                axTLAxDvr1.ShowWndStyle = Tot;//Chuyển chế độ hiển thị
 
             axTLAxDvr1.CurrentActiveWnd = 0;//Focus vào image chanel 1
             int nRes = 2002;
@@ -132,15 +132,15 @@ namespace BralaLio
         internal double GetPlayPos()
         {
             short Tot = 4;
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0);
-            double reSuft = 0;
+            axTLAxDvr1.CurrentActiveWnd = 0;
+            double maxPos = 0;
             for (short i = 0; i < Tot; i++)
             {
                 double ret = axTLAxDvr1.PlayFileGetPlayPos();
-                if (ret > reSuft) reSuft = ret;
+                if (ret > maxPos) maxPos = ret;
                 axTLAxDvr1.CurrentActiveWnd++;
             }
-            return reSuft;
+            return maxPos;
         }
 
         public int Start()
@@ -325,7 +325,7 @@ namespace BralaLio
             else
             {
                 AddAVControl();
-                axTLAxDvr1.ShowWndStyle = Convert.ToInt16(4);
+                axTLAxDvr1.ShowWndStyle = 4;
                 set_language();
             }
         }
@@ -369,7 +369,7 @@ namespace BralaLio
                 string szInfoDev = "";
                 string DEVICESTATUS = "";
                 string DEVICEGROUP = "";
-                string DEVICETYPE = "";
+                string DEVICEVIDEOCHN = "";
                 for (int i = 0; i < nCountDev; i++)
                 {
                     szInfoDev = axTLAxDvr1.GetNextDeviceInfo();
@@ -379,7 +379,7 @@ namespace BralaLio
                     string[] split = szInfoDev.Split(new Char[] { ' ' });
                     DEVICEID = split[0].Substring(9, split[0].Length - 9);
                     DEVICEGROUP = split[2].Substring(12, split[2].Length - 12);
-                    DEVICETYPE = split[3].Substring(10, split[3].Length - 10);
+                    DEVICEVIDEOCHN = split[3].Substring(10, split[3].Length - 10);
                     DEVICESTATUS = split[10].Substring(6, split[10].Length - 6);
 
                     GroupDeviceModel group = arrGroupModel.Find(x => x.GroupName.Equals(DEVICEGROUP));
@@ -426,9 +426,9 @@ namespace BralaLio
             short Tot = 4;
             StopAllChanel();// stop all
             if (axTLAxDvr1.ShowWndStyle < Tot)
-                axTLAxDvr1.ShowWndStyle = (short)Tot;
+                axTLAxDvr1.ShowWndStyle = Tot;
 
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0);//Focus vào image chanel 1
+            axTLAxDvr1.CurrentActiveWnd = 0;//Focus vào image chanel 1
             int nRes = 2002;
             for (short i = 0; i < FileName.Count; i++)
             {
@@ -444,8 +444,8 @@ namespace BralaLio
         {
             List<int> listTotalFrames = new List<int>();
             short Tot = 4;
-            if (axTLAxDvr1.ShowWndStyle < Tot) axTLAxDvr1.ShowWndStyle = (short)Tot;
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0);
+            if (axTLAxDvr1.ShowWndStyle < Tot) axTLAxDvr1.ShowWndStyle = Tot;
+            axTLAxDvr1.CurrentActiveWnd = 0;
             for (short i = 0; i < Tot; i++)
             {
                 listTotalFrames.Add(axTLAxDvr1.PlayFileGetFileTotalFrames());
@@ -457,12 +457,11 @@ namespace BralaLio
             // than the target is not moved.
             int maxFrames = listTotalFrames.Max();
             int noFrame = (int)(maxFrames * (percent));
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0);//Focus vào image chanel 1
-            int nRes = 2002;
+            axTLAxDvr1.CurrentActiveWnd = 0;//Focus vào image chanel 1
             for (short i = 0; i < Tot; i++)
             {
                 int totalOfChannel = listTotalFrames[i];
-                if (totalOfChannel >= noFrame) axTLAxDvr1.PlayFileSetPlayPos((float)noFrame/(float)totalOfChannel);
+                if (totalOfChannel >= noFrame) axTLAxDvr1.PlayFileSetPlayPos((float)noFrame / totalOfChannel);
                 axTLAxDvr1.CurrentActiveWnd++;
             }
         }
@@ -470,7 +469,7 @@ namespace BralaLio
         internal void setSpeed(int speed)
         {
             short Tot = 4;
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0); //Focus vào image chanel 1
+            axTLAxDvr1.CurrentActiveWnd = 0; //Focus vào image chanel 1
             for (short i = 0; i < Tot; i++)
             {
                 // Each case resets to normal first, then calls PlayFileSpeedFast once for 2, twice
@@ -504,7 +503,7 @@ namespace BralaLio
         internal void PlayFilePause()
         {
             short Tot = 4;
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0); //Focus vào image chanel 1
+            axTLAxDvr1.CurrentActiveWnd = 0; //Focus vào image chanel 1
             for (short i = 0; i < Tot; i++)
             {
                 axTLAxDvr1.PlayFilePause(1);
@@ -515,7 +514,7 @@ namespace BralaLio
         internal void PlayFilePlay()
         {
             short Tot = 4;
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0); //Focus vào image chanel 1
+            axTLAxDvr1.CurrentActiveWnd = 0; //Focus vào image chanel 1
             for (short i = 0; i < Tot; i++)
             {
                 // Same call as PlayFilePause with 0 instead of 1, applied to all four windows.
@@ -529,8 +528,8 @@ namespace BralaLio
             List<int> listTotalFrames = new List<int>();
             List<int> listCurFrame = new List<int>();
             short Tot = 4;
-            if (axTLAxDvr1.ShowWndStyle < Tot) axTLAxDvr1.ShowWndStyle = (short)Tot;
-            axTLAxDvr1.CurrentActiveWnd = Convert.ToInt16(0);
+            if (axTLAxDvr1.ShowWndStyle < Tot) axTLAxDvr1.ShowWndStyle = Tot;
+            axTLAxDvr1.CurrentActiveWnd = 0;
             for (short i = 0; i < Tot; i++)
             {
                 listTotalFrames.Add(axTLAxDvr1.PlayFileGetFileTotalFrames());
@@ -540,7 +539,7 @@ namespace BralaLio
 
             // The two maxima may come from different windows. Played 300 of 1000 and 450 of 500
             // gives 450 / 1000 = 0.45. If every total is 0, float division gives NaN or infinity.
-            return (float)listCurFrame.Max() / (float)listTotalFrames.Max();
+            return (float)listCurFrame.Max() / listTotalFrames.Max();
         }
 
     }
