@@ -26,7 +26,7 @@ namespace BralaLio.API
         }
         public List<APIHelper.TrackingModel> GetHistoryTrackingModel(int deviceId, DateTime from, DateTime to)
         {
-            var listTracing = GetDevicesTracingAsync(deviceId, from, to);
+            var listTracing = GetDevicesTracing(deviceId, from, to);
             if (listTracing == null)
                 return null;
             // Coordinates are swapped on purpose here: the provider model stores latitude in Y and
@@ -46,7 +46,7 @@ namespace BralaLio.API
         }
         public List<APIHelper.TrackingModel> GetHistoryTrackingModel(string deviceName, DateTime from, DateTime to)
         {
-            var listTracing = GetDevicesTracingAsync(deviceName, from, to);
+            var listTracing = GetDevicesTracing(deviceName, from, to);
             if (listTracing == null)
                 return null;
             // This overload fills GpsTime from SysTime, so both fields hold the service's local
@@ -68,11 +68,11 @@ namespace BralaLio.API
         /// Always returns an empty list, never null, so the int-id history overload yields an empty
         /// list instead of null.
         /// </summary>
-        private List<TrackingModel> GetDevicesTracingAsync(int deviceId, DateTime from, DateTime to)
+        private List<TrackingModel> GetDevicesTracing(int deviceId, DateTime from, DateTime to)
         {
             return new List<TrackingModel>();
         }
-        private List<TrackingModel> GetDevicesTracingAsync(string deviceName, DateTime from, DateTime to)
+        private List<TrackingModel> GetDevicesTracing(string deviceName, DateTime from, DateTime to)
         {
             ServiceReference1.ValneFenSoapClient apiService;
             // A new client, binding and endpoint are built on every call; nothing is cached

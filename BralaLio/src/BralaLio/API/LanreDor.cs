@@ -99,7 +99,7 @@ namespace BralaLio.API
 
         public List<APIHelper.DeviceModel> GetListDevice()
         {
-            var listDevice = GetDevicesAsync();
+            var listDevice = GetDevices();
             if (listDevice == null)
                 return null;
             var Value = new List<APIHelper.DeviceModel>();
@@ -116,7 +116,7 @@ namespace BralaLio.API
         }
         public List<APIHelper.TrackingModel> GetHistoryTrackingModel(int deviceId, DateTime from, DateTime to)
         {
-            var listTracing = GetDevicesTracingAsync(deviceId, from, to);
+            var listTracing = GetDevicesTracing(deviceId, from, to);
             if (listTracing == null)
                 return null;
             var Value = listTracing.Select(x => new APIHelper.TrackingModel()
@@ -133,7 +133,7 @@ namespace BralaLio.API
             }).ToList();
             return Value;
         }
-        private List<TracingLocationQueryModel> GetDevicesTracingAsync(int deviceId, DateTime from, DateTime to)
+        private List<TracingLocationQueryModel> GetDevicesTracing(int deviceId, DateTime from, DateTime to)
         {
             using (var client = new HttpClient())
             {
@@ -154,7 +154,7 @@ namespace BralaLio.API
             }
             return null;
         }
-        private List<DeviceModel> GetDevicesAsync()
+        private List<DeviceModel> GetDevices()
         {
             using (var client = new HttpClient())
             {
@@ -175,28 +175,28 @@ namespace BralaLio.API
         }
         public APIHelper.TrackingModel GetRealTimeTrackingModel(int deviceId)
         {
-            var listDevice = GetDevicesTrackingAsync(deviceId);
-            if (listDevice == null)
+            var tracking = GetDevicesTracking(deviceId);
+            if (tracking == null)
                 return null;
             var Value = new APIHelper.TrackingModel()
             {
-                deviceID = listDevice.DeviceID,
-                GpsTime = listDevice.TrackingTime.ToString("yyyy-MM-dd'T'HH:mm:sszzz"),
-                SysTime = listDevice.TrackingTime.ToString("yyyy-MM-dd'T'HH:mm:sszzz"),
-                Heading = listDevice.Direction,
-                Latitude = listDevice.Latitude,
-                Longitude = listDevice.Longitude,
-                PowerStatus = listDevice.Khoa,
-                Speed = listDevice.TocDo,
+                deviceID = tracking.DeviceID,
+                GpsTime = tracking.TrackingTime.ToString("yyyy-MM-dd'T'HH:mm:sszzz"),
+                SysTime = tracking.TrackingTime.ToString("yyyy-MM-dd'T'HH:mm:sszzz"),
+                Heading = tracking.Direction,
+                Latitude = tracking.Latitude,
+                Longitude = tracking.Longitude,
+                PowerStatus = tracking.Khoa,
+                Speed = tracking.TocDo,
                 Address = "",
             };
             return Value;
         }
         /// <summary>
-        /// This is synchronous despite its name: it blocks on .Result, and the non-blocking path is
-        /// the overload that takes a shared client.
+        /// Blocks on .Result; the non-blocking path is GetDevicesTrackingAsync, which takes a shared
+        /// client.
         /// </summary>
-        private TracingLocationQueryModel GetDevicesTrackingAsync(int deviceId)
+        private TracingLocationQueryModel GetDevicesTracking(int deviceId)
         {
             using (var client = new HttpClient())
             {
