@@ -275,7 +275,7 @@ namespace BralaLio
             if (e.nErrCode == 0)
             {
                 // Multiplies before dividing to keep integer precision: 250 of 1000 gives 25.
-                int percent = Convert.ToInt32((e.nCurPos * 100) / e.nTotalSize);
+                int percent = (e.nCurPos * 100) / e.nTotalSize;
             }
         }
 
@@ -284,7 +284,7 @@ namespace BralaLio
             if (e.nErrCode == 0)
             {
                 // 250 of 1000 gives 250 / 10 = 25.
-                int percent = Convert.ToInt32(e.nCurPos / (e.nTotalSize / 100));
+                int percent = e.nCurPos / (e.nTotalSize / 100);
                 try
                 {
                 }

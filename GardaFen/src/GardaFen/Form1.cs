@@ -327,9 +327,7 @@ namespace GardaFen
         //返回GPS信息
         private void axTLAxDvr1_DeviceGPSInfo(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceGPSInfoEvent e)
         {
-            string gpsinfo = e.szGPSInfo;
-
-            listView2.Items.Add(new ListViewItem(new string[] { "GPS", gpsinfo }));
+            listView2.Items.Add(new ListViewItem(new string[] { "GPS", e.szGPSInfo }));
 
             // The list is emptied completely once it passes 500 rows, so the 501st message is
             // cleared along with the rest. The OBD2, IO, GSensor and Alarm handlers below use the
@@ -340,9 +338,7 @@ namespace GardaFen
         //返回OBD2信息
         private void axTLAxDvr1_DeviceOBD2Msg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceOBD2MsgEvent e)
         {
-            string gpsinfo = e.szOBD2Msg;
-
-            listView2.Items.Add(new ListViewItem(new string[] { "OBD2", gpsinfo }));
+            listView2.Items.Add(new ListViewItem(new string[] { "OBD2", e.szOBD2Msg }));
 
             if (listView2.Items.Count > 500) listView2.Items.Clear();
         }
@@ -350,9 +346,7 @@ namespace GardaFen
         //返回IO信息
         private void axTLAxDvr1_DeviceIOMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceIOMsgEvent e)
         {
-            string gpsinfo = e.szIOMsg;
-
-            listView2.Items.Add(new ListViewItem(new string[] { "IO", gpsinfo }));
+            listView2.Items.Add(new ListViewItem(new string[] { "IO", e.szIOMsg }));
 
             if (listView2.Items.Count > 500) listView2.Items.Clear();
         }
@@ -360,9 +354,7 @@ namespace GardaFen
         //返回Gsensor信息
         private void axTLAxDvr1_DeviceGSensorMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceGSensorMsgEvent e)
         {
-            string gpsinfo = e.szGSensorMsg;
-
-            listView2.Items.Add(new ListViewItem(new string[] { "GSensor", gpsinfo }));
+            listView2.Items.Add(new ListViewItem(new string[] { "GSensor", e.szGSensorMsg }));
 
             if (listView2.Items.Count > 500) listView2.Items.Clear();
         }
@@ -370,9 +362,7 @@ namespace GardaFen
         //返回Alarm信息
         private void axTLAxDvr1_DeviceAlarmMsg(object sender, AxFennoTro._DTLMDVRAxEvents_DeviceAlarmMsgEvent e)
         {
-            string gpsinfo = e.szAlarmMsg;
-
-            listView2.Items.Add(new ListViewItem(new string[] { "Alarm", gpsinfo }));
+            listView2.Items.Add(new ListViewItem(new string[] { "Alarm", e.szAlarmMsg }));
 
             if (listView2.Items.Count > 500) listView2.Items.Clear();
         }
@@ -771,7 +761,7 @@ namespace GardaFen
             {
                 // Scales to a percentage by multiplying before dividing: 512 of 2048 gives 51200 /
                 // 2048 = 25.
-                int curpos = Convert.ToInt32(e.nCurPos * 100 / e.nTotalSize);
+                int curpos = e.nCurPos * 100 / e.nTotalSize;
                 m_ctrProgressUpdate.Value = curpos;
             }
         }
@@ -1217,7 +1207,7 @@ namespace GardaFen
             if (e.nErrCode == 0)
             {
                 // Divides by one percent of the total: 5000 of 20000 gives 5000 / 200 = 25.
-                int curpos = Convert.ToInt32((e.nCurPos / (e.nTotalSize / 100)));
+                int curpos = e.nCurPos / (e.nTotalSize / 100);
                 // ProgressBar.Value throws for a value outside Minimum..Maximum, which is 0..100
                 // here. The catch reports that instead of letting the event handler throw.
                 try
