@@ -196,7 +196,7 @@ namespace GardaFen
         /// <summary>
         /// 处理进度条
         /// </summary>
-        private void RunProgressBarSave()
+        private void RunProgressBarLogin()
         {
             // The progress form is shown without blocking. The worker events attached below update
             // and close it.
@@ -215,13 +215,13 @@ namespace GardaFen
             worker.WorkerSupportsCancellation = true;
 
             //添加事件处理程序  
-            worker.DoWork += new DoWorkEventHandler(worker_DoWork_Save);
-            worker.ProgressChanged += new ProgressChangedEventHandler(worker_ProgressChanged_Save);
+            worker.DoWork += new DoWorkEventHandler(worker_DoWork_Login);
+            worker.ProgressChanged += new ProgressChangedEventHandler(worker_ProgressChanged_Login);
             worker.ProgressChanged += new ProgressChangedEventHandler(frm.OnProgressChanged);
             // Completed handlers run in the order they were added. LoginDvr runs and finishes
             // first, and only then does ProgressForm.OnProcessCompleted run, so the progress form
             // stays up for the whole blocking login.
-            worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(worker_ProgressCompleted_Save);
+            worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(worker_ProgressCompleted_Login);
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(frm.OnProcessCompleted);
 
             //运行BackgroundWorker组件  
@@ -232,17 +232,17 @@ namespace GardaFen
         /// Nothing runs in the background. The worker's only effect is to fire the completed event
         /// that starts LoginDvr.
         /// </summary>
-        private void worker_DoWork_Save(object sender, DoWorkEventArgs e)
+        private void worker_DoWork_Login(object sender, DoWorkEventArgs e)
         {
 
         }
 
-        private void worker_ProgressChanged_Save(object sender, ProgressChangedEventArgs e)
+        private void worker_ProgressChanged_Login(object sender, ProgressChangedEventArgs e)
         {
 
         }
 
-        private void worker_ProgressCompleted_Save(object sender, RunWorkerCompletedEventArgs e)
+        private void worker_ProgressCompleted_Login(object sender, RunWorkerCompletedEventArgs e)
         {
             LoginDvr();
 
@@ -304,7 +304,7 @@ namespace GardaFen
         private void btnLogin_Click(object sender, EventArgs e)
         {
 
-            RunProgressBarSave();
+            RunProgressBarLogin();
         }
 
         private void btnLogout_Click(object sender, EventArgs e)

@@ -33,7 +33,7 @@ namespace WindowsFormsApplication4
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]    //分组
             public String group;
             public byte maxChnNum; //视频通道数目
-            public byte maxAduioNum;    //音频通道数目
+            public byte maxAudioNum;    //音频通道数目
             public byte maxSubstreamNum;    //小码流通道数目
             public byte maxPlaybackNum; //回放码流数目
             public byte maxAlarmInNum;  //报警输入数目
